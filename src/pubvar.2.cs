@@ -21,8 +21,7 @@ public partial class pubvar
         myint = myinttmp;
 
         // Entries start at index 1 and run through 675, and each wid equals its own index. Index 0
-        // is not written here, yet the loop below starts at 0, so slot 0 keeps whatever it already
-        // held.
+        // is not written here, and the loop below starts at 1.
         mydic2.wid[1] = 1;
         mydic2.engword[1] = "cancellation";
         mydic2.chnword[1] = "(n.)取消(訂房)";
@@ -3411,9 +3410,9 @@ public partial class pubvar
         mydic2.avoiditems[675] = ""; mydic2.rankx[675] = 1; mydic2.preferitems[675] = "";
 
         // i is a shared field, not a local, so its value is left at myint after the loop. The loop
-        // scans slots 0 to myint-1. For example, if myinttmp is 676, it covers index 0 and all 675
-        // entries above.
-        for (i = 0; i < myint; i++)
+        // scans slots 1 to myint-1. For example, if myinttmp is 676, it covers all 675 entries
+        // above.
+        for (i = 1; i < myint; i++)
         {
             // x selects the level. 4 keeps rankx 20, 3 keeps 10, 2 keeps 7 to 9, 1 keeps 2, and 0
             // keeps everything. Any other value matches no branch, so myint ends at 0.
@@ -3453,14 +3452,25 @@ public partial class pubvar
             }
             else if (x == 0)
             {
-                // Level 0 copies every scanned slot, including slot 0, which this method does not
-                // fill.
+                // Level 0 copies every scanned entry.
                 copyDict2Dict(i, n++);
             }
         }
         // From here on, myint is the number of kept words, and slots 0 to n-1 hold them. When
         // nothing matched, it is 0.
         myint = n;
+    }
+
+    // Copies entry i of mydic2 (the built-in entries) into slot n of mydic (the working list).
+    private void copyDict2Dict(int i, int n)
+    {
+        mydic.wid[n] = mydic2.wid[i];
+        mydic.engword[n] = mydic2.engword[i];
+        mydic.chnword[n] = mydic2.chnword[i];
+        mydic.fn[n] = mydic2.fn[i];
+        mydic.avoiditems[n] = mydic2.avoiditems[i];
+        mydic.rankx[n] = mydic2.rankx[i];
+        mydic.preferitems[n] = mydic2.preferitems[i];
     }
 
 

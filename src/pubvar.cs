@@ -109,6 +109,13 @@ public partial class pubvar
 		public string[] engSents;	// 英文例句
 		public bool[] exblFlag;	// out of N list
 		public int[] hvaOri;	// 可跳到前一位置上的位置中的單字
+		public int[] wid= new int[myint];		// 單字號
+		public int[] rankx= new int[myint];	// 等級
+		public string[] engword= new string[myint];	// 英文
+		public string[] chnword= new string[myint];	// 中文意思
+		public string[] fn= new string[myint];	// 檔名
+		public string[] avoiditems= new string[myint];	// 易混淆的單字
+		public string[] preferitems= new string[myint];
 
 		public dicwords(int[] hva0, int[] grd0, string[] sdf0, string[] pron50, string[] pos0, string[] chnessDef0, string[] engSents0, bool[] exblFlag0, int[] hvaOri0)
 		{
@@ -261,7 +268,7 @@ public partial class pubvar
 	public static string saveRegURL= serverBaseAddr + "/testing/regsave.php";
 
 	public static bool WantToLogut= false;
-	public static int myinttmp;
+	public static int myinttmp= myint;	// 表格總數
 	public static int CutDict= 0;
 
 	// 以下為創建多重x帳號，需用的變數
