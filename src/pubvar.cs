@@ -231,8 +231,8 @@ public partial class pubvar
 	public static int[] grphScores= new int[7];
 
 
-	public static string serverBaseAddr= "http://www.veltrix-tw.example";
-	public static string serverBaseAddrSC= "http://www.veltrix-cn.example/app2";
+	public static string serverBaseAddr= "https://www.veltrix-tw.example";
+	public static string serverBaseAddrSC= "https://www.veltrix-cn.example/app2";
 	public static string HelpBaseAddr= "http://www2.veltrix-world.example/directions/directions2-cht.php";
 	public static string HelpBaseAddrSC= "http://www2.veltrix-world.example/directions/directions2-chs.php";
 	public static string serverAddr= serverBaseAddr + "/VQScore010";

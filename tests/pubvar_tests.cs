@@ -32,4 +32,13 @@ public class pubvar_tests
             Assert.Equal(675, pubvar.myint);
         }
     }
+
+    [Fact]
+    public void login_register_and_score_addresses_use_https()
+    {
+        foreach (string url in new[] { pubvar.serverBaseAddrSC, pubvar.serverAddr, pubvar.LoginURL, pubvar.LoginURL2, pubvar.LogoutURL,
+            pubvar.getCertURL, pubvar.saveCertURL, pubvar.getLastScoreURL, pubvar.SetUserAgreeURL, pubvar.SetAutoAuthURL,
+            pubvar.SaveScoreURL, pubvar.saveRegURL })
+            Assert.StartsWith("https://", url);
+    }
 }
